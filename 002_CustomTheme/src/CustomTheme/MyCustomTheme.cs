@@ -8,6 +8,7 @@ namespace CustomTheme
     {
         public MyCustomTheme()
         {
+            this.Source = new System.Uri("/CustomTheme;component/Themes/Generic.xaml", System.UriKind.Relative);
         }
     }
 }
