@@ -9,11 +9,11 @@ namespace CustomThemeBasedOnOfficeBlack_GridWpf
             set { _subject = value; }
         }
 
-        private string _from;
+        private string _sender;
         public string Sender
         {
-            get { return _from; }
-            set { _from = value; }
+            get { return _sender; }
+            set { _sender = value; }
         }
 
         private int _size;
